@@ -1,5 +1,4 @@
 using System;
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
 namespace EnumeratorMods
